@@ -117,7 +117,7 @@ namespace Org.Mule.Api.Metadata
                 MethodMetadata methodMd = new MethodMetadata()
                 {
                     Name = mInfo.Name,
-                    Parameters = mInfo.GetParameters().Select(pInfo => GetArgument(ToLowerCase(pInfo.Name), pInfo.ParameterType, null)).ToList()
+                    Parameters = mInfo.GetParameters().Select(pInfo => GetArgument(ToLowerCase(pInfo.Name), pInfo.ParameterType, Type.EmptyTypes)).ToList()
                 }; //Name, Parameters --> Name, Argument are returned
 
 
@@ -125,7 +125,7 @@ namespace Org.Mule.Api.Metadata
 
                 // The return parameter has no name, so its argument is named after the display
                 // type, for example "string" or "list<int>".
-                methodMd.ReturnValue = GetArgument(ToLowerCase(mInfo.ReturnParameter.Name), mInfo.ReturnParameter.ParameterType, null);
+                methodMd.ReturnValue = GetArgument(ToLowerCase(mInfo.ReturnParameter.Name), mInfo.ReturnParameter.ParameterType, Type.EmptyTypes);
                 methodsList.Add(methodMd);
             }
             return methodsList;
@@ -185,8 +185,10 @@ namespace Org.Mule.Api.Metadata
 
             // Names seen here but not in the assembly are added to the map, so a later type with
             // the same short name but another namespace is shown by its full name; results
-            // therefore depend on the order types are visited.
-            if (TypeNamesInAssembly.ContainsKey(typeName))
+            // therefore depend on the order types are visited. A generic parameter or an open
+            // nested type has no full name and keeps its short name without the map, which is
+            // not built yet while GetTypeName names a generic type's parameters.
+            if (type.FullName != null && TypeNamesInAssembly.ContainsKey(typeName))
             {
 
                 List<string> nameSpaceQualifiedNames = TypeNamesInAssembly[typeName];
@@ -231,7 +233,7 @@ namespace Org.Mule.Api.Metadata
             return (type.Namespace == "System" || (type.Namespace != null && type.Namespace.StartsWith("System."))) && SystemKeyToken.SequenceEqual(type.Assembly.GetName().GetPublicKeyToken());
         }
 
-        private Argument GetArgument(string name, Type type, Type parentType)
+        private Argument GetArgument(string name, Type type, IEnumerable<Type> parentTypes)
         {
             Type typeToUse = type.IsByRef ? type.GetElementType() : type;
 
@@ -245,7 +247,7 @@ namespace Org.Mule.Api.Metadata
             if (underLyingType != null)
                 dataTypeToUse = underLyingType;
             else
-                dataTypeToUse = type;
+                dataTypeToUse = typeToUse;
 
             string typeName = GetShortName(dataTypeToUse);
 
@@ -273,7 +275,7 @@ namespace Org.Mule.Api.Metadata
                     // A collection is described by its element type, but keeps the collection's
                     // own Type and DisplayType, so a List<Order> parameter shows the fields of
                     // Order under the list's type names.
-                    var element = GetArgument(name, elementType, typeToUse);
+                    var element = GetArgument(argument.Name, elementType, parentTypes.Append(typeToUse));
 
                     element.Type = argument.Type;
                     element.DisplayType = argument.DisplayType;
@@ -293,11 +295,11 @@ namespace Org.Mule.Api.Metadata
 
                 foreach (PropertyInfo pInfo in properties)
                 {
-                    // Skips a property whose type is the immediate parent, which stops the
-                    // simplest self-reference from recursing; longer cycles are not caught here.
-                    if (parentType != pInfo.PropertyType)
+                    // Skips a property whose type is the immediate parent or any parent further up
+                    // the chain being described, so self-references and longer cycles end.
+                    if (!parentTypes.Contains(pInfo.PropertyType))
                     {
-                        Argument derivedArgument = GetArgument(pInfo.Name, pInfo.PropertyType, typeToUse);
+                        Argument derivedArgument = GetArgument(pInfo.Name, pInfo.PropertyType, parentTypes.Append(typeToUse));
 
 
                         nestedArguments.Add(derivedArgument);
