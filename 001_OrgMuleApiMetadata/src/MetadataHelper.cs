@@ -14,6 +14,7 @@ namespace Org.Mule.Api.Metadata
     {
         const string PrivateImplementation = "<PrivateImplementationDetails>";
         static readonly byte[] SystemKeyToken;
+        static bool ResolverAdded;
         private Dictionary<string, List<string>> TypeNamesInAssembly { get; set; } //keep list of all the names of Types found in the assembly in the format TypeName:List<Namespace Qualified Typenames>
 
         static MetadataHelper()
@@ -34,13 +35,17 @@ namespace Org.Mule.Api.Metadata
                 else
                 {
                     assembly = Assembly.ReflectionOnlyLoad(type);
-                    // The handler is added on every call by name and resolves dependencies
+                    // The handler is added once, on the first call by name, and resolves dependencies
                     // reflection-only, so types referring to other assemblies can be inspected.
-                    AppDomain.CurrentDomain.ReflectionOnlyAssemblyResolve += (o, args) =>
+                    if (!ResolverAdded)
                     {
-                        AssemblyName name = new AssemblyName(args.Name);
-                        return Assembly.ReflectionOnlyLoad(args.Name);
-                    };
+                        ResolverAdded = true;
+                        AppDomain.CurrentDomain.ReflectionOnlyAssemblyResolve += (o, args) =>
+                        {
+                            AssemblyName name = new AssemblyName(args.Name);
+                            return Assembly.ReflectionOnlyLoad(args.Name);
+                        };
+                    }
                 }
                 // Filtering happens before the name map is built, so skipped types never take part
                 // in name disambiguation.
