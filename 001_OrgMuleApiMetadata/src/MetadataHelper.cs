@@ -326,7 +326,7 @@ namespace Org.Mule.Api.Metadata
         {
             // Complex means any class other than string, object, arrays and XmlDocument; structs
             // such as DateTime count as simple.
-            return typeToCheck.IsClass && !typeToCheck.IsArray && typeToCheck != typeof(string) && typeToCheck != typeof(object) && typeToCheck != typeof(XmlDocument);
+            return typeToCheck.IsClass && !typeToCheck.IsArray && typeToCheck != typeof(string) && typeToCheck != typeof(object) && typeToCheck.FullName != typeof(XmlDocument).FullName;
         }
 
 
@@ -354,7 +354,7 @@ namespace Org.Mule.Api.Metadata
 
                 return (
                             CustomAttributeData.GetCustomAttributes(type).Any(x => x.Constructor.DeclaringType.FullName.Equals("Microsoft.VisualBasic.MyGroupCollectionAttribute", StringComparison.InvariantCultureIgnoreCase) ||
-                            x.Constructor.DeclaringType == typeof(GeneratedCodeAttribute) ||
+                            x.Constructor.DeclaringType.FullName == typeof(GeneratedCodeAttribute).FullName ||
                             x.Constructor.DeclaringType == typeof(CompilerGeneratedAttribute))
                 );
             }
